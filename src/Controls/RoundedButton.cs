@@ -91,7 +91,7 @@ namespace LanririxVideoManager.Controls
             // The corners are quarter circles, at most half the shorter side in radius, inside a
             // rectangle inset by half the border so the whole border stays on the button.
             RectangleF rectBounds = new RectangleF(fltBorderWidth / 2F, fltBorderWidth / 2F, Width - fltBorderWidth - 1F, Height - fltBorderWidth - 1F);
-            float fltDiameter = 2F * Math.Max(1F, Math.Min(BorderRadius, Math.Min(rectBounds.Width, rectBounds.Height) / 2F));
+            float fltDiameter = 2F * Math.Min(BorderRadius, Math.Min(rectBounds.Width, rectBounds.Height) / 2F);
 
             using (GraphicsPath path = new GraphicsPath())
             {
