@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -59,7 +60,7 @@ namespace Investor
 
             // Assigning the text raises TextChanged, which parses it back into
             // dblWidthValueEntered and recalculates the lengths, rounded to one decimal.
-            txtDimensionsWidth.Text = string.Format("{0:F1}", dblWidthValueEntered);
+            txtDimensionsWidth.Text = string.Format(CultureInfo.InvariantCulture, "{0:F1}", dblWidthValueEntered);
 
             txtDimensionsArea.Text = string.Format("{0:F1}", dblSampleArea);
         }
@@ -224,7 +225,7 @@ namespace Investor
         {
             // Runs on every text change, including Clear and the assignment in Load, so the limits
             // always follow the displayed width. A trailing "." such as "12." still parses as 12.
-            dblWidthValueEntered = double.Parse(txtDimensionsWidth.Text);
+            dblWidthValueEntered = double.Parse(txtDimensionsWidth.Text, CultureInfo.InvariantCulture);
             calcLengths();
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -194,6 +195,29 @@ namespace Investor.Tests
                 Assert.Equal(15.2, form.dblWidthValueEntered);
                 Assert.Equal("7.6", Text(form, "txtDimensionsMinLength"));
                 Assert.Equal("8.5", Text(form, "txtDimensionsMaxLength"));
+            }
+
+            // The width keeps the keypad's '.' where the culture writes decimals with a comma.
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (FormMain main = CreateMain(120, 1))
+                {
+                    main.dblExternalBridgeWidth = 10;
+                    using (FormDimensions form = OpenDimensions(main))
+                    {
+                        Type(form, ".");
+                        Assert.Equal("10.0", Text(form, "txtDimensionsWidth"));
+                        Press(form, "btnDimensionsClear");
+                        Type(form, "1.5");
+                        Assert.Equal(1.5, form.dblWidthValueEntered);
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
